@@ -1,0 +1,13 @@
+namespace PeakClassifierNET
+{
+    using System.Security;
+    
+    /// <summary>
+    /// Holds a pointer to the native classifier.
+    /// </summary>
+    public class PeakClassifier
+    {
+        
+        private unsafe cPeakClassifier* mPeakClassifier;
+    }
+}
