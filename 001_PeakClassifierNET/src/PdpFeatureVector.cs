@@ -468,5 +468,41 @@ namespace PeakClassifierNET
             this.AvgNearPeakDistance = (fv.AvgNearPeakDistance + this.AvgNearPeakDistance);
             this.AvgSizeRatio = (fv.AvgSizeRatio + this.AvgSizeRatio);
         }
+        
+        /// <summary>
+        /// Writes one console line for each aggregated feature, in declaration order: its name, the
+        /// minimum, the maximum and the mean, which is the sum divided by count.
+        /// </summary>
+        public static void Print(PdpFeatureVector minFv, PdpFeatureVector maxFv, PdpFeatureVector sumFv, int count)
+        {
+            PdpFeatureVector.Print("N_C", minFv.N_C, maxFv.N_C, sumFv.N_C, count);
+            PdpFeatureVector.Print("N_F", minFv.N_F, maxFv.N_F, sumFv.N_F, count);
+            PdpFeatureVector.Print("R_N_FC", minFv.R_N_FC, maxFv.R_N_FC, sumFv.R_N_FC, count);
+            PdpFeatureVector.Print("N_p", minFv.N_p, maxFv.N_p, sumFv.N_p, count);
+            PdpFeatureVector.Print("N_n", minFv.N_n, maxFv.N_n, sumFv.N_n, count);
+            PdpFeatureVector.Print("R_pn", minFv.R_pn, maxFv.R_pn, sumFv.R_pn, count);
+            PdpFeatureVector.Print("N_near", minFv.N_near, maxFv.N_near, sumFv.N_near, count);
+            PdpFeatureVector.Print("R_near", minFv.R_near, maxFv.R_near, sumFv.R_near, count);
+            PdpFeatureVector.Print("N_pp", minFv.N_pp, maxFv.N_pp, sumFv.N_pp, count);
+            PdpFeatureVector.Print("N_pn", minFv.N_pn, maxFv.N_pn, sumFv.N_pn, count);
+            PdpFeatureVector.Print("R_p", minFv.R_p, maxFv.R_p, sumFv.R_p, count);
+            PdpFeatureVector.Print("N_np", minFv.N_np, maxFv.N_np, sumFv.N_np, count);
+            PdpFeatureVector.Print("N_nn", minFv.N_nn, maxFv.N_nn, sumFv.N_nn, count);
+            PdpFeatureVector.Print("R_n", minFv.R_n, maxFv.R_n, sumFv.R_n, count);
+            PdpFeatureVector.Print("R_psr", minFv.R_psr, maxFv.R_psr, sumFv.R_psr, count);
+            PdpFeatureVector.Print("R_spr", minFv.R_spr, maxFv.R_spr, sumFv.R_spr, count);
+            PdpFeatureVector.Print("N_wrp", minFv.N_wrp, maxFv.N_wrp, sumFv.N_wrp, count);
+            PdpFeatureVector.Print("N_wrn", minFv.N_wrn, maxFv.N_wrn, sumFv.N_wrn, count);
+            PdpFeatureVector.Print("PLR", minFv.PLR, maxFv.PLR, sumFv.PLR, count);
+            PdpFeatureVector.Print("AvgAbsSize", minFv.AvgAbsSize, maxFv.AvgAbsSize, sumFv.AvgAbsSize, count);
+            PdpFeatureVector.Print("AvgIntervalLen", minFv.AvgIntervalLen, maxFv.AvgIntervalLen, sumFv.AvgIntervalLen, count);
+            PdpFeatureVector.Print("AvgNearPeakDistance", minFv.AvgNearPeakDistance, maxFv.AvgNearPeakDistance, sumFv.AvgNearPeakDistance, count);
+            PdpFeatureVector.Print("AvgSizeRatio", minFv.AvgSizeRatio, maxFv.AvgSizeRatio, sumFv.AvgSizeRatio, count);
+        }
+        
+        private static void Print(string name, double min, double max, double sum, int count)
+        {
+            System.Console.WriteLine("{0}: min {1}, max {2}, mean {3}", name, min, max, (sum / count));
+        }
     }
 }

@@ -19,22 +19,21 @@ namespace PeakClassifierNET
         }
         
         /// <summary>
-        /// The native list is read as a data pointer at peakArray[0] and a count at peakArray[1],
-        /// with entries 52 bytes apart. If the count is zero or negative, it is cast to uint and
-        /// compared with 0; a zero count adds nothing to the list.
+        /// The native list is read as a native data pointer at its start and an int count right
+        /// after that pointer, with entries 52 bytes apart. If the count is zero or negative, it is
+        /// cast to uint and compared with 0; a zero count adds nothing to the list.
         /// </summary>
         public static unsafe void ConvertPeakLists(List<PeakRecord> pPeakList, int* peakArray)
         {
             int num4;
             uint num5 = 0;
-            if ((0 < ((uint)(peakArray[1]))))
+            if ((0 < ((uint)(*((int*)(((byte**)(peakArray)) + 1))))))
             {
                 int num1 = 0;
                 do 
                 {
-                    // The data pointer is read as an int and treated as an address. This only
-                    // works where native pointers fit in 32 bits.
-                    byte* num2 = ((byte*)((num1 + *peakArray)));
+                    // The data pointer is read at its native size, so this works on 32 and 64 bits.
+                    byte* num2 = (*((byte**)(peakArray)) + num1);
                     short num3 = *((short*)((num2 + 42)));
                     num4 = *((int*)(num2));
                     sbyte num6 = *((sbyte*)((num2 + 40)));
@@ -53,7 +52,7 @@ namespace PeakClassifierNET
                     num5 = (num5 + 1);
                     num1 = (num1 + 52);
                 }
-                while ((num5 < ((uint)(peakArray[1]))));
+                while ((num5 < ((uint)(*((int*)(((byte**)(peakArray)) + 1))))));
             }
         }
     }

@@ -19,12 +19,11 @@ namespace PdpBrowserCore.Classes
 
         private int position = 0;
         /// <summary>
-        /// Returns false once the position has reached Data.Length; otherwise it advances the
-        /// position by one.
+        /// Returns false at the last sample; otherwise it advances the position by one.
         /// </summary>
         public bool Next()
         {
-            if (position < Data.Length)
+            if (position < Data.Length - 1)
             {
                 position++;
                 return true;
