@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using PdpBrowserCore.Common;
 using PdpBrowserCore.Controls;
@@ -32,12 +33,17 @@ namespace PdpBrowserCore
             int phase = int.Parse(this.toolStripTextBoxPhase.Text);
             ServiceDbClient client = new ServiceDbClient();
             PdpatternType pattern;
+            // Mono's WCF client stalls now and then on a call made with the Windows Forms
+            // synchronization context, so the call is made without one.
+            SynchronizationContext context = SynchronizationContext.Current;
             try
             {
+                SynchronizationContext.SetSynchronizationContext(null);
                 pattern = client.GetPdpattern(idMeasurement, phase);
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(context);
                 client.Abort();
             }
             PdpDocumentControl document = new PdpDocumentControl(pattern);

@@ -92,10 +92,12 @@ namespace PdpBrowser.Tests
             using (ServiceHost host = this.OpenService())
             {
                 FormMain form = FormFor("5", "2");
-                form.OpenPattern();
-                PdpDocumentControl first = Instances.CurrentDocument;
-                form.OpenPattern();
-                Assert.NotSame(first, Instances.CurrentDocument);
+                for (int i = 0; i < 10; i++)
+                {
+                    PdpDocumentControl before = Instances.CurrentDocument;
+                    form.OpenPattern();
+                    Assert.NotSame(before, Instances.CurrentDocument);
+                }
                 Assert.Same(Instances.CurrentDocument, form.Controls.OfType<PdpDocumentControl>().Single());
                 Assert.Equal(DockStyle.Fill, Instances.CurrentDocument.Dock);
                 Assert.Equal(Samples.Length, Instances.CurrentDocument.AutoScrollMinSize.Width);
