@@ -92,8 +92,7 @@ namespace PeakClassifierNET
         }
         
         /// <summary>
-        /// Seeds for a maximum fold. The extra floats also start at 1.17549435E-38, which is tiny
-        /// but positive, so all-negative inputs never show up in the result.
+        /// Seeds for a maximum fold, with the extra fields set to their type minimum.
         /// </summary>
         public void SetMin()
         {
@@ -102,8 +101,8 @@ namespace PeakClassifierNET
             this.N_NearNeg = 0;
             this.N_NearPosCats = 0;
             this.N_NearNegCats = 0;
-            this.AvgPiGPos = 1.17549435E-38f;
-            this.AvgPiGNeg = 1.17549435E-38f;
+            this.AvgPiGPos = float.MinValue;
+            this.AvgPiGNeg = float.MinValue;
         }
         
         public void SetMax(FeatureVector_c3p fv)

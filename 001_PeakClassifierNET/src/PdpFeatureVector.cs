@@ -253,30 +253,27 @@ namespace PeakClassifierNET
             this.annotation = -1;
             this.N_C = 0;
             this.N_F = 0;
-            // 1.17549435E-38f is the smallest positive normal float, not the most negative float.
-            // A maximum fold therefore never goes below this tiny positive value. For example, if
-            // every measurement has R_pn = -2, the stored result stays 1.17549435E-38.
-            this.R_N_FC = 1.17549435E-38f;
+            this.R_N_FC = float.MinValue;
             this.N_p = 0;
             this.N_n = 0;
-            this.R_pn = 1.17549435E-38f;
+            this.R_pn = float.MinValue;
             this.N_near = 0;
-            this.R_near = 1.17549435E-38f;
+            this.R_near = float.MinValue;
             this.N_pp = 0;
             this.N_pn = 0;
-            this.R_p = 1.17549435E-38f;
+            this.R_p = float.MinValue;
             this.N_np = 0;
             this.N_nn = 0;
-            this.R_n = 1.17549435E-38f;
-            this.R_psr = 1.17549435E-38f;
-            this.R_spr = 1.17549435E-38f;
+            this.R_n = float.MinValue;
+            this.R_psr = float.MinValue;
+            this.R_spr = float.MinValue;
             this.N_wrp = 0;
             this.N_wrn = 0;
-            this.PLR = 1.17549435E-38f;
-            this.AvgAbsSize = 1.17549435E-38f;
-            this.AvgIntervalLen = 1.17549435E-38f;
-            this.AvgNearPeakDistance = 1.17549435E-38f;
-            this.AvgSizeRatio = 1.17549435E-38f;
+            this.PLR = float.MinValue;
+            this.AvgAbsSize = float.MinValue;
+            this.AvgIntervalLen = float.MinValue;
+            this.AvgNearPeakDistance = float.MinValue;
+            this.AvgSizeRatio = float.MinValue;
         }
         
         /// <summary>

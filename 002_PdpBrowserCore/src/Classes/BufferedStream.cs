@@ -10,7 +10,7 @@ namespace PdpBrowserCore.Classes
         public sbyte[] Data { get; set; }
 
         /// <summary>
-        /// Moves back to the first sample without touching Data.
+        /// Moves back before the first sample without touching Data; the first Next moves onto it.
         /// </summary>
         public void Reset()
         {
@@ -19,11 +19,12 @@ namespace PdpBrowserCore.Classes
 
         private int position = 0;
         /// <summary>
-        /// Returns false at the last sample; otherwise it advances the position by one.
+        /// Returns false once the position has reached Data.Length; otherwise it advances the
+        /// position by one.
         /// </summary>
         public bool Next()
         {
-            if (position < Data.Length - 1)
+            if (position < Data.Length)
             {
                 position++;
                 return true;
@@ -41,7 +42,7 @@ namespace PdpBrowserCore.Classes
 
         public sbyte Current
         {
-            get { return Data[position]; }
+            get { return Data[position - 1]; }
         }
     }
 }

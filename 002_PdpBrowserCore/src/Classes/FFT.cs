@@ -81,7 +81,7 @@ namespace PdpBrowserCore.Classes
         }
 
         /// <summary>
-        /// Zeros bins from..to and their mirrors N-k, so the spectrum stays conjugate-symmetric and
+        /// Zeros bins from..to and their mirrors (N-k)%N, so the spectrum stays conjugate-symmetric and
         /// the result is real. Example: N=8, from=1, to=2 clears bins 1, 2, 6 and 7.
         /// </summary>
         public static sbyte[] FilterFrequencies(sbyte[] input, uint from, uint to)
@@ -91,7 +91,7 @@ namespace PdpBrowserCore.Classes
             for (uint frequency = from; frequency <= to; frequency += 1)
             {
                 x[(int)frequency] = new Complex(0.0, 0.0);
-                x[(int)((long)input.Length - (long)frequency)] = new Complex(0.0, 0.0);
+                x[(int)(((long)input.Length - (long)frequency) % input.Length)] = new Complex(0.0, 0.0);
             }
             FFT.Ifft(x);
             // Casting to sbyte truncates the fractional part toward zero.

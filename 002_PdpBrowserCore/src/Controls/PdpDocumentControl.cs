@@ -77,7 +77,7 @@ namespace PdpBrowserCore.Controls
             List<PointF> points = new List<PointF>();
             int index = 0;
             stream.Reset();
-            do
+            while (stream.Next())
             {
                 float x = index * horizontalScale + this.AutoScrollPosition.X;
                 if (x > e.ClipRectangle.Right + horizontalScale)
@@ -90,7 +90,6 @@ namespace PdpBrowserCore.Controls
                 }
                 index++;
             }
-            while (stream.Next());
             if (points.Count > 1)
             {
                 e.Graphics.DrawLines(Pens.Blue, points.ToArray());
