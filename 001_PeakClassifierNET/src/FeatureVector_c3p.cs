@@ -59,35 +59,29 @@ namespace PeakClassifierNET
         public void SetMin(FeatureVector_c3p fv)
         {
             base.SetMin(fv);
-            uint N_NearPos = fv.N_NearPos;
-            if ((this.N_NearPos > N_NearPos))
+            if ((this.N_NearPos > fv.N_NearPos))
             {
-                this.N_NearPos = N_NearPos;
+                this.N_NearPos = fv.N_NearPos;
             }
-            uint N_NearNeg = fv.N_NearNeg;
-            if ((this.N_NearNeg > N_NearNeg))
+            if ((this.N_NearNeg > fv.N_NearNeg))
             {
-                this.N_NearNeg = N_NearNeg;
+                this.N_NearNeg = fv.N_NearNeg;
             }
-            uint N_NearPosCats = fv.N_NearPosCats;
-            if ((this.N_NearPosCats > N_NearPosCats))
+            if ((this.N_NearPosCats > fv.N_NearPosCats))
             {
-                this.N_NearPosCats = N_NearPosCats;
+                this.N_NearPosCats = fv.N_NearPosCats;
             }
-            uint N_NearNegCats = fv.N_NearNegCats;
-            if ((this.N_NearNegCats > N_NearNegCats))
+            if ((this.N_NearNegCats > fv.N_NearNegCats))
             {
-                this.N_NearNegCats = N_NearNegCats;
+                this.N_NearNegCats = fv.N_NearNegCats;
             }
-            float AvgPiGPos = fv.AvgPiGPos;
-            if ((this.AvgPiGPos > AvgPiGPos))
+            if ((this.AvgPiGPos > fv.AvgPiGPos))
             {
-                this.AvgPiGPos = AvgPiGPos;
+                this.AvgPiGPos = fv.AvgPiGPos;
             }
-            float AvgPiGNeg = fv.AvgPiGNeg;
-            if ((this.AvgPiGNeg > AvgPiGNeg))
+            if ((this.AvgPiGNeg > fv.AvgPiGNeg))
             {
-                this.AvgPiGNeg = AvgPiGNeg;
+                this.AvgPiGNeg = fv.AvgPiGNeg;
             }
         }
         
@@ -108,35 +102,29 @@ namespace PeakClassifierNET
         public void SetMax(FeatureVector_c3p fv)
         {
             base.SetMax(fv);
-            uint N_NearPos = fv.N_NearPos;
-            if ((this.N_NearPos < N_NearPos))
+            if ((this.N_NearPos < fv.N_NearPos))
             {
-                this.N_NearPos = N_NearPos;
+                this.N_NearPos = fv.N_NearPos;
             }
-            uint N_NearNeg = fv.N_NearNeg;
-            if ((this.N_NearNeg < N_NearNeg))
+            if ((this.N_NearNeg < fv.N_NearNeg))
             {
-                this.N_NearNeg = N_NearNeg;
+                this.N_NearNeg = fv.N_NearNeg;
             }
-            uint N_NearPosCats = fv.N_NearPosCats;
-            if ((this.N_NearPosCats < N_NearPosCats))
+            if ((this.N_NearPosCats < fv.N_NearPosCats))
             {
-                this.N_NearPosCats = N_NearPosCats;
+                this.N_NearPosCats = fv.N_NearPosCats;
             }
-            uint N_NearNegCats = fv.N_NearNegCats;
-            if ((this.N_NearNegCats < N_NearNegCats))
+            if ((this.N_NearNegCats < fv.N_NearNegCats))
             {
-                this.N_NearNegCats = N_NearNegCats;
+                this.N_NearNegCats = fv.N_NearNegCats;
             }
-            float AvgPiGPos = fv.AvgPiGPos;
-            if ((this.AvgPiGPos < AvgPiGPos))
+            if ((this.AvgPiGPos < fv.AvgPiGPos))
             {
-                this.AvgPiGPos = AvgPiGPos;
+                this.AvgPiGPos = fv.AvgPiGPos;
             }
-            float AvgPiGNeg = fv.AvgPiGNeg;
-            if ((this.AvgPiGNeg < AvgPiGNeg))
+            if ((this.AvgPiGNeg < fv.AvgPiGNeg))
             {
-                this.AvgPiGNeg = AvgPiGNeg;
+                this.AvgPiGNeg = fv.AvgPiGNeg;
             }
         }
         

@@ -122,123 +122,100 @@ namespace PeakClassifierNET
         /// </summary>
         public void SetMin(PdpFeatureVector fv)
         {
-            float AvgSizeRatio = fv.AvgSizeRatio;
             // A strict greater-than means equal values leave the stored one in place. A NaN on
             // either side makes the comparison false, so a NaN from fv never replaces the stored
             // value.
-            if ((this.AvgSizeRatio > AvgSizeRatio))
+            if ((this.AvgSizeRatio > fv.AvgSizeRatio))
             {
-                this.AvgSizeRatio = AvgSizeRatio;
+                this.AvgSizeRatio = fv.AvgSizeRatio;
             }
-            float AvgNearPeakDistance = fv.AvgNearPeakDistance;
-            if ((this.AvgNearPeakDistance > AvgNearPeakDistance))
+            if ((this.AvgNearPeakDistance > fv.AvgNearPeakDistance))
             {
-                this.AvgNearPeakDistance = AvgNearPeakDistance;
+                this.AvgNearPeakDistance = fv.AvgNearPeakDistance;
             }
-            float AvgIntervalLen = fv.AvgIntervalLen;
-            if ((this.AvgIntervalLen > AvgIntervalLen))
+            if ((this.AvgIntervalLen > fv.AvgIntervalLen))
             {
-                this.AvgIntervalLen = AvgIntervalLen;
+                this.AvgIntervalLen = fv.AvgIntervalLen;
             }
-            float AvgAbsSize = fv.AvgAbsSize;
-            if ((this.AvgAbsSize > AvgAbsSize))
+            if ((this.AvgAbsSize > fv.AvgAbsSize))
             {
-                this.AvgAbsSize = AvgAbsSize;
+                this.AvgAbsSize = fv.AvgAbsSize;
             }
-            float PLR = fv.PLR;
-            if ((this.PLR > PLR))
+            if ((this.PLR > fv.PLR))
             {
-                this.PLR = PLR;
+                this.PLR = fv.PLR;
             }
-            uint N_wrn = fv.N_wrn;
-            if ((this.N_wrn > N_wrn))
+            if ((this.N_wrn > fv.N_wrn))
             {
-                this.N_wrn = N_wrn;
+                this.N_wrn = fv.N_wrn;
             }
-            uint N_wrp = fv.N_wrp;
-            if ((this.N_wrp > N_wrp))
+            if ((this.N_wrp > fv.N_wrp))
             {
-                this.N_wrp = N_wrp;
+                this.N_wrp = fv.N_wrp;
             }
-            float R_spr = fv.R_spr;
-            if ((this.R_spr > R_spr))
+            if ((this.R_spr > fv.R_spr))
             {
-                this.R_spr = R_spr;
+                this.R_spr = fv.R_spr;
             }
-            float R_psr = fv.R_psr;
-            if ((this.R_psr > R_psr))
+            if ((this.R_psr > fv.R_psr))
             {
-                this.R_psr = R_psr;
+                this.R_psr = fv.R_psr;
             }
-            float R_n = fv.R_n;
-            if ((this.R_n > R_n))
+            if ((this.R_n > fv.R_n))
             {
-                this.R_n = R_n;
+                this.R_n = fv.R_n;
             }
-            uint N_nn = fv.N_nn;
-            if ((this.N_nn > N_nn))
+            if ((this.N_nn > fv.N_nn))
             {
-                this.N_nn = N_nn;
+                this.N_nn = fv.N_nn;
             }
-            uint N_np = fv.N_np;
-            if ((this.N_np > N_np))
+            if ((this.N_np > fv.N_np))
             {
-                this.N_np = N_np;
+                this.N_np = fv.N_np;
             }
-            float R_p = fv.R_p;
-            if ((this.R_p > R_p))
+            if ((this.R_p > fv.R_p))
             {
-                this.R_p = R_p;
+                this.R_p = fv.R_p;
             }
-            uint N_pn = fv.N_pn;
-            if ((this.N_pn > N_pn))
+            if ((this.N_pn > fv.N_pn))
             {
-                this.N_pn = N_pn;
+                this.N_pn = fv.N_pn;
             }
-            uint N_pp = fv.N_pp;
-            if ((this.N_pp > N_pp))
+            if ((this.N_pp > fv.N_pp))
             {
-                this.N_pp = N_pp;
+                this.N_pp = fv.N_pp;
             }
-            float R_near = fv.R_near;
-            if ((this.R_near > R_near))
+            if ((this.R_near > fv.R_near))
             {
-                this.R_near = R_near;
+                this.R_near = fv.R_near;
             }
-            uint N_near = fv.N_near;
-            if ((this.N_near > N_near))
+            if ((this.N_near > fv.N_near))
             {
-                this.N_near = N_near;
+                this.N_near = fv.N_near;
             }
-            float R_pn = fv.R_pn;
-            if ((this.R_pn > R_pn))
+            if ((this.R_pn > fv.R_pn))
             {
-                this.R_pn = R_pn;
+                this.R_pn = fv.R_pn;
             }
-            uint N_n = fv.N_n;
-            if ((this.N_n > N_n))
+            if ((this.N_n > fv.N_n))
             {
-                this.N_n = N_n;
+                this.N_n = fv.N_n;
             }
-            uint N_p = fv.N_p;
-            if ((this.N_p > N_p))
+            if ((this.N_p > fv.N_p))
             {
-                this.N_p = N_p;
+                this.N_p = fv.N_p;
             }
-            float R_N_FC = fv.R_N_FC;
-            if ((this.R_N_FC > R_N_FC))
+            if ((this.R_N_FC > fv.R_N_FC))
             {
-                this.R_N_FC = R_N_FC;
+                this.R_N_FC = fv.R_N_FC;
             }
-            uint N_F = fv.N_F;
-            if ((this.N_F > N_F))
+            if ((this.N_F > fv.N_F))
             {
-                this.N_F = N_F;
+                this.N_F = fv.N_F;
             }
-            uint N_C = fv.N_C;
-            if ((this.N_C > N_C))
+            if ((this.N_C > fv.N_C))
             {
-                this.N_C = N_C;
+                this.N_C = fv.N_C;
             }
         }
         
@@ -282,120 +259,97 @@ namespace PeakClassifierNET
         /// </summary>
         public void SetMax(PdpFeatureVector fv)
         {
-            float AvgSizeRatio = fv.AvgSizeRatio;
-            if ((this.AvgSizeRatio < AvgSizeRatio))
+            if ((this.AvgSizeRatio < fv.AvgSizeRatio))
             {
-                this.AvgSizeRatio = AvgSizeRatio;
+                this.AvgSizeRatio = fv.AvgSizeRatio;
             }
-            float AvgNearPeakDistance = fv.AvgNearPeakDistance;
-            if ((this.AvgNearPeakDistance < AvgNearPeakDistance))
+            if ((this.AvgNearPeakDistance < fv.AvgNearPeakDistance))
             {
-                this.AvgNearPeakDistance = AvgNearPeakDistance;
+                this.AvgNearPeakDistance = fv.AvgNearPeakDistance;
             }
-            float AvgIntervalLen = fv.AvgIntervalLen;
-            if ((this.AvgIntervalLen < AvgIntervalLen))
+            if ((this.AvgIntervalLen < fv.AvgIntervalLen))
             {
-                this.AvgIntervalLen = AvgIntervalLen;
+                this.AvgIntervalLen = fv.AvgIntervalLen;
             }
-            float AvgAbsSize = fv.AvgAbsSize;
-            if ((this.AvgAbsSize < AvgAbsSize))
+            if ((this.AvgAbsSize < fv.AvgAbsSize))
             {
-                this.AvgAbsSize = AvgAbsSize;
+                this.AvgAbsSize = fv.AvgAbsSize;
             }
-            float PLR = fv.PLR;
-            if ((this.PLR < PLR))
+            if ((this.PLR < fv.PLR))
             {
-                this.PLR = PLR;
+                this.PLR = fv.PLR;
             }
-            uint N_wrn = fv.N_wrn;
-            if ((this.N_wrn < N_wrn))
+            if ((this.N_wrn < fv.N_wrn))
             {
-                this.N_wrn = N_wrn;
+                this.N_wrn = fv.N_wrn;
             }
-            uint N_wrp = fv.N_wrp;
-            if ((this.N_wrp < N_wrp))
+            if ((this.N_wrp < fv.N_wrp))
             {
-                this.N_wrp = N_wrp;
+                this.N_wrp = fv.N_wrp;
             }
-            float R_spr = fv.R_spr;
-            if ((this.R_spr < R_spr))
+            if ((this.R_spr < fv.R_spr))
             {
-                this.R_spr = R_spr;
+                this.R_spr = fv.R_spr;
             }
-            float R_psr = fv.R_psr;
-            if ((this.R_psr < R_psr))
+            if ((this.R_psr < fv.R_psr))
             {
-                this.R_psr = R_psr;
+                this.R_psr = fv.R_psr;
             }
-            float R_n = fv.R_n;
-            if ((this.R_n < R_n))
+            if ((this.R_n < fv.R_n))
             {
-                this.R_n = R_n;
+                this.R_n = fv.R_n;
             }
-            uint N_nn = fv.N_nn;
-            if ((this.N_nn < N_nn))
+            if ((this.N_nn < fv.N_nn))
             {
-                this.N_nn = N_nn;
+                this.N_nn = fv.N_nn;
             }
-            uint N_np = fv.N_np;
-            if ((this.N_np < N_np))
+            if ((this.N_np < fv.N_np))
             {
-                this.N_np = N_np;
+                this.N_np = fv.N_np;
             }
-            float R_p = fv.R_p;
-            if ((this.R_p < R_p))
+            if ((this.R_p < fv.R_p))
             {
-                this.R_p = R_p;
+                this.R_p = fv.R_p;
             }
-            uint N_pn = fv.N_pn;
-            if ((this.N_pn < N_pn))
+            if ((this.N_pn < fv.N_pn))
             {
-                this.N_pn = N_pn;
+                this.N_pn = fv.N_pn;
             }
-            uint N_pp = fv.N_pp;
-            if ((this.N_pp < N_pp))
+            if ((this.N_pp < fv.N_pp))
             {
-                this.N_pp = N_pp;
+                this.N_pp = fv.N_pp;
             }
-            float R_near = fv.R_near;
-            if ((this.R_near < R_near))
+            if ((this.R_near < fv.R_near))
             {
-                this.R_near = R_near;
+                this.R_near = fv.R_near;
             }
-            uint N_near = fv.N_near;
-            if ((this.N_near < N_near))
+            if ((this.N_near < fv.N_near))
             {
-                this.N_near = N_near;
+                this.N_near = fv.N_near;
             }
-            float R_pn = fv.R_pn;
-            if ((this.R_pn < R_pn))
+            if ((this.R_pn < fv.R_pn))
             {
-                this.R_pn = R_pn;
+                this.R_pn = fv.R_pn;
             }
-            uint N_n = fv.N_n;
-            if ((this.N_n < N_n))
+            if ((this.N_n < fv.N_n))
             {
-                this.N_n = N_n;
+                this.N_n = fv.N_n;
             }
-            uint N_p = fv.N_p;
-            if ((this.N_p < N_p))
+            if ((this.N_p < fv.N_p))
             {
-                this.N_p = N_p;
+                this.N_p = fv.N_p;
             }
-            float R_N_FC = fv.R_N_FC;
-            if ((this.R_N_FC < R_N_FC))
+            if ((this.R_N_FC < fv.R_N_FC))
             {
-                this.R_N_FC = R_N_FC;
+                this.R_N_FC = fv.R_N_FC;
             }
-            uint N_F = fv.N_F;
-            if ((this.N_F < N_F))
+            if ((this.N_F < fv.N_F))
             {
-                this.N_F = N_F;
+                this.N_F = fv.N_F;
             }
-            uint N_C = fv.N_C;
-            if ((this.N_C < N_C))
+            if ((this.N_C < fv.N_C))
             {
-                this.N_C = N_C;
+                this.N_C = fv.N_C;
             }
         }
         
