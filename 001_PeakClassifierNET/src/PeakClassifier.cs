@@ -1,7 +1,5 @@
 namespace PeakClassifierNET
 {
-    using System.Security;
-    
     /// <summary>
     /// Holds a pointer to the native classifier.
     /// </summary>
