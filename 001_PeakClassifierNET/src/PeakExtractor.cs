@@ -13,7 +13,7 @@ namespace PeakClassifierNET
         /// </summary>
         public static unsafe void ConvertPeakLists(int** peakArray, List<PeakRecord> p1PeakList, List<PeakRecord> p2PeakList, List<PeakRecord> p3PeakList)
         {
-            PeakExtractor.ConvertPeakLists(p1PeakList, *peakArray);
+            PeakExtractor.ConvertPeakLists(p1PeakList, peakArray[0]);
             PeakExtractor.ConvertPeakLists(p2PeakList, peakArray[1]);
             PeakExtractor.ConvertPeakLists(p3PeakList, peakArray[2]);
         }
@@ -23,36 +23,35 @@ namespace PeakClassifierNET
         /// after that pointer, with entries 52 bytes apart. If the count is zero or negative, it is
         /// cast to uint and compared with 0; a zero count adds nothing to the list.
         /// </summary>
-        public static unsafe void ConvertPeakLists(List<PeakRecord> pPeakList, int* peakArray)
+        public static unsafe void ConvertPeakLists(List<PeakRecord> pPeakList, int* nativePeakList)
         {
-            int num4;
-            uint num5 = 0;
-            if ((0 < ((uint)(*((int*)(((byte**)(peakArray)) + 1))))))
+            uint index = 0;
+            if ((0 < ((uint)(*((int*)(((byte**)(nativePeakList)) + 1))))))
             {
-                int num1 = 0;
+                int offset = 0;
                 do 
                 {
                     // The data pointer is read at its native size, so this works on 32 and 64 bits.
-                    byte* num2 = (*((byte**)(peakArray)) + num1);
-                    short num3 = *((short*)((num2 + 42)));
-                    num4 = *((int*)(num2));
-                    sbyte num6 = *((sbyte*)((num2 + 40)));
-                    int num7 = *((int*)((num2 + 32)));
-                    short num8 = *((short*)((num2 + 4)));
-                    short num9 = *((short*)((num2 + 8)));
+                    byte* entry = (*((byte**)(nativePeakList)) + offset);
+                    short avgFrameValue = *((short*)((entry + 42)));
+                    int order = *((int*)(entry));
+                    sbyte halfWave = *((sbyte*)((entry + 40)));
+                    int distance = *((int*)((entry + 32)));
+                    short maxSize = *((short*)((entry + 4)));
+                    short minSize = *((short*)((entry + 8)));
                     // The order of arguments matters: minSize comes from offset 8 and maxSize from
                     // offset 4. The average absolute difference is always 0.
-                    PeakRecord record = new PeakRecord(num9, num8, num7, num6, num4, num3, 0);
+                    PeakRecord record = new PeakRecord(minSize, maxSize, distance, halfWave, order, avgFrameValue, 0);
                     // The interval length is stored natively as unsigned. Values above 32767 turn
                     // negative after the cast to short.
-                    record.SetIntervalLength(((short)(*((ushort*)((num2 + 28))))));
-                    record.SetMinAvgFrameValue(*((short*)((num2 + 46))));
-                    record.SetMaxAvgFrameValue(*((short*)((num2 + 48))));
+                    record.SetIntervalLength(((short)(*((ushort*)((entry + 28))))));
+                    record.SetMinAvgFrameValue(*((short*)((entry + 46))));
+                    record.SetMaxAvgFrameValue(*((short*)((entry + 48))));
                     pPeakList.Add(record);
-                    num5 = (num5 + 1);
-                    num1 = (num1 + 52);
+                    index = (index + 1);
+                    offset = (offset + 52);
                 }
-                while ((num5 < ((uint)(*((int*)(((byte**)(peakArray)) + 1))))));
+                while ((index < ((uint)(*((int*)(((byte**)(nativePeakList)) + 1))))));
             }
         }
     }
