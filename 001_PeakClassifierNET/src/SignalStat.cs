@@ -55,13 +55,13 @@ namespace PeakClassifierNET
         /// </summary>
         public unsafe void Set(cSignalStat* st)
         {
-            this.scatteringValue = ((ushort)(*((ushort*)(st))));
+            this.scatteringValue = *((ushort*)(st));
             this.maxAvgFrameValue = *((short*)((((byte*)(st)) + 2)));
             this.minAvgFrameValue = *((short*)((((byte*)(st)) + 4)));
             this.signalValuePi4 = *((short*)((((byte*)(st)) + 6)));
             this.signalValue54Pi = *((short*)((((byte*)(st)) + 8)));
-            this.minPeakSizeAbsThreshold = ((ushort)(*((ushort*)((((byte*)(st)) + 10)))));
-            this.maxPeakSizeAbsThreshold = ((ushort)(*((ushort*)((((byte*)(st)) + 12)))));
+            this.minPeakSizeAbsThreshold = *((ushort*)((((byte*)(st)) + 10)));
+            this.maxPeakSizeAbsThreshold = *((ushort*)((((byte*)(st)) + 12)));
             this.highPeakCount = ((uint)(*((int*)((((byte*)(st)) + 16)))));
             this.longIntervalCount = ((uint)(*((int*)((((byte*)(st)) + 20)))));
             this.symmetricPeakCount = ((uint)(*((int*)((((byte*)(st)) + 24)))));
