@@ -19,7 +19,7 @@ namespace PdpBrowserCore.Classes
             uint halfSize = length;
             // The twiddle step is squared before first use, so each stage starts from the angle
             // 2*pi/halfSize.
-            double angle = 3.1415926535897931 / length;
+            double angle = Math.PI / length;
             Complex twiddleStep = new Complex(Math.Cos(angle), -Math.Sin(angle));
             // Decimation in frequency: each pass runs butterflies over blocks of halfSize*2 and
             // leaves the output in bit-reversed order.
@@ -49,10 +49,10 @@ namespace PdpBrowserCore.Classes
             {
                 uint reversed = index;
                 // Reverses all 32 bits, and the final shift keeps only the low 'bits' bits.
-                reversed = ((0xAAAAAAAA & reversed) >> 1 | (uint)((1431655765 & (int)reversed) << 1));
-                reversed = ((0xCCCCCCCC & reversed) >> 2 | (uint)((858993459 & (int)reversed) << 2));
-                reversed = ((0xF0F0F0F0 & reversed) >> 4 | (uint)((252645135 & (int)reversed) << 4));
-                reversed = ((0xFF00FF00 & reversed) >> 8 | (uint)((16711935 & (int)reversed) << 8));
+                reversed = ((0xAAAAAAAA & reversed) >> 1 | (0x55555555 & reversed) << 1);
+                reversed = ((0xCCCCCCCC & reversed) >> 2 | (0x33333333 & reversed) << 2);
+                reversed = ((0xF0F0F0F0 & reversed) >> 4 | (0x0F0F0F0F & reversed) << 4);
+                reversed = ((0xFF00FF00 & reversed) >> 8 | (0x00FF00FF & reversed) << 8);
                 reversed = ((reversed >> 16 | reversed << 16) >> (int)(32u - bits));
                 // Swapping only when reversed > index makes each pair swap once.
                 if (reversed > index)
